@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Data.SQLite;
+
+namespace SolviFen
+{
+    class ItemDatabase
+    {
+        SQLiteConnection conn;
+
+        /// <summary>
+        /// The connection opens here and stays open for this object's lifetime. The path is
+        /// relative to the process working directory.
+        /// </summary>
+        public ItemDatabase()
+        {
+            string conn_string = @"Data Source=.\item.db";
+            this.conn = new SQLiteConnection(conn_string);
+            this.conn.Open();
+        }
+
+        public void insert_table(string strSQL)
+        {
+
+            SQLiteCommand cmd = null;
+
+            cmd = new SQLiteCommand(strSQL, conn);
+            cmd.ExecuteNonQuery();
+            cmd.Dispose();
+        }
+
+        public void insert_table(string strSQL, SQLiteParameter[] parameters)
+        {
+            SQLiteCommand cmd = new SQLiteCommand(strSQL, conn);
+            // With null parameters the SQL runs with nothing bound.
+            if (parameters != null)
+            {
+                cmd.Parameters.AddRange(parameters);
+            }
+            cmd.ExecuteNonQuery();
+            cmd.Dispose();
+        }
+
+        public SQLiteDataReader select_table(string strSQL)
+        {
+
+            SQLiteCommand cmd = null;
+
+            cmd = new SQLiteCommand(strSQL, conn);
+            SQLiteDataReader reader = cmd.ExecuteReader();
+            // Only the command is disposed. The returned reader still uses the open connection,
+            // and the caller must close it.
+            cmd.Dispose();
+
+            return reader;
+
+        }
+
+        public SQLiteDataAdapter adapter_table(string strSQL)
+        {
+            SQLiteDataAdapter DBAdapter = new SQLiteDataAdapter(strSQL, this.conn);
+            // The builder attaches to the adapter so that Update can generate insert, update and
+            // delete commands from strSQL.
+            SQLiteCommandBuilder DBCmdBld = new SQLiteCommandBuilder(DBAdapter);
+
+            return DBAdapter;
+        }
+    }
+}
