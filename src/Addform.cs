@@ -28,8 +28,8 @@ namespace SolviFen
                 // The entered value is scaled by 10000 before storing, so typing 3 stores 30000.
                 gold = int.Parse(InputGold.Text) * 10000;
             }
-            // A name of one character is rejected along with an empty one.
-            if (ITEMNAME.Text.Length > 1)
+            // An empty name is rejected.
+            if (ITEMNAME.Text.Length > 0)
             {
                 string useClass = UseClass.SelectedItem as string;
                 // Values bind by column position: name, class, the fixed literal and gold, then 11

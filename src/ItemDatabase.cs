@@ -16,6 +16,12 @@ namespace SolviFen
             string conn_string = @"Data Source=.\item.db";
             this.conn = new SQLiteConnection(conn_string);
             this.conn.Open();
+            // The columns follow the order in which Addform's INSERT binds its values.
+            insert_table("CREATE TABLE IF NOT EXISTS itemlist (name TEXT, class TEXT, trade TEXT, gold TEXT"
+                + ", element1 TEXT, count1 TEXT, element2 TEXT, count2 TEXT, element3 TEXT, count3 TEXT"
+                + ", element4 TEXT, count4 TEXT, element5 TEXT, count5 TEXT, element6 TEXT, count6 TEXT"
+                + ", element7 TEXT, count7 TEXT, element8 TEXT, count8 TEXT, element9 TEXT, count9 TEXT"
+                + ", element10 TEXT, count10 TEXT, element11 TEXT, count11 TEXT)");
         }
 
         public void insert_table(string strSQL)
