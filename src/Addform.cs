@@ -19,53 +19,54 @@ namespace SolviFen
 
         private void button_ADD_Click(object sender, EventArgs e)
         {
-            ItemDatabase db = new ItemDatabase();
-
-            int gold = 0;
-
-            if (InputGold.Text.Length > 0)
+            using (ItemDatabase db = new ItemDatabase())
             {
-                // The entered value is scaled by 10000 before storing, so typing 3 stores 30000.
-                gold = int.Parse(InputGold.Text) * 10000;
-            }
-            // An empty name is rejected.
-            if (ITEMNAME.Text.Length > 0)
-            {
-                string useClass = UseClass.SelectedItem as string;
-                // Values bind by column position: name, class, the fixed literal and gold, then 11
-                // element/count pairs, 26 values in all. The table's columns must follow that
-                // order.
-                string qry = "INSERT INTO itemlist VALUES (@name, @class, '거래가능', @gold";
-                List<SQLiteParameter> parameters = new List<SQLiteParameter>();
-                parameters.Add(new SQLiteParameter("@name", ITEMNAME.Text));
-                parameters.Add(new SQLiteParameter("@class", useClass));
-                parameters.Add(new SQLiteParameter("@gold", gold.ToString()));
+                int gold = 0;
 
-                for (int i = 0; i < 11; i++)
+                if (InputGold.Text.Length > 0)
                 {
-                    qry = qry + ",@element" + i + ",@count" + i;
-                    parameters.Add(new SQLiteParameter("@element" + i, this.groupBox1.Controls[InputNames[i]].Text));
-
-                    // An empty count is stored as "1".
-                    if (this.groupBox1.Controls[CountNames[i]].Text.Length < 1)
-                    {
-                        parameters.Add(new SQLiteParameter("@count" + i, "1"));
-                    }
-                    else
-                    {
-                        parameters.Add(new SQLiteParameter("@count" + i, this.groupBox1.Controls[CountNames[i]].Text));
-                    }
+                    // The entered value is scaled by 10000 before storing, so typing 3 stores 30000.
+                    gold = int.Parse(InputGold.Text) * 10000;
                 }
+                // An empty name is rejected.
+                if (ITEMNAME.Text.Length > 0)
+                {
+                    string useClass = UseClass.SelectedItem as string;
+                    // Values bind by column position: name, class, the fixed literal and gold, then 11
+                    // element/count pairs, 26 values in all. The table's columns must follow that
+                    // order.
+                    string qry = "INSERT INTO itemlist VALUES (@name, @class, '거래가능', @gold";
+                    List<SQLiteParameter> parameters = new List<SQLiteParameter>();
+                    parameters.Add(new SQLiteParameter("@name", ITEMNAME.Text));
+                    parameters.Add(new SQLiteParameter("@class", useClass));
+                    parameters.Add(new SQLiteParameter("@gold", gold.ToString()));
 
-                qry += ")";
+                    for (int i = 0; i < 11; i++)
+                    {
+                        qry = qry + ",@element" + i + ",@count" + i;
+                        parameters.Add(new SQLiteParameter("@element" + i, this.groupBox1.Controls[InputNames[i]].Text));
 
-                db.insert_table(qry, parameters.ToArray());
-                ITEMNAME.Text = "";
-                MessageBox.Show("아이템이 등록되었습니다.");
-            }
-            else
-            {
-                MessageBox.Show("아이템명은 꼭 입력해야합니다.");
+                        // An empty count is stored as "1".
+                        if (this.groupBox1.Controls[CountNames[i]].Text.Length < 1)
+                        {
+                            parameters.Add(new SQLiteParameter("@count" + i, "1"));
+                        }
+                        else
+                        {
+                            parameters.Add(new SQLiteParameter("@count" + i, this.groupBox1.Controls[CountNames[i]].Text));
+                        }
+                    }
+
+                    qry += ")";
+
+                    db.insert_table(qry, parameters.ToArray());
+                    ITEMNAME.Text = "";
+                    MessageBox.Show("아이템이 등록되었습니다.");
+                }
+                else
+                {
+                    MessageBox.Show("아이템명은 꼭 입력해야합니다.");
+                }
             }
         }
 

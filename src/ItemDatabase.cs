@@ -1,14 +1,15 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 
 namespace SolviFen
 {
-    class ItemDatabase
+    class ItemDatabase : IDisposable
     {
         SQLiteConnection conn;
 
         /// <summary>
-        /// The connection opens here and stays open for this object's lifetime. The path is
+        /// The connection opens here and stays open until Dispose. The path is
         /// relative to the process working directory.
         /// </summary>
         public ItemDatabase()
@@ -27,23 +28,23 @@ namespace SolviFen
         public void insert_table(string strSQL)
         {
 
-            SQLiteCommand cmd = null;
-
-            cmd = new SQLiteCommand(strSQL, conn);
-            cmd.ExecuteNonQuery();
-            cmd.Dispose();
+            using (SQLiteCommand cmd = new SQLiteCommand(strSQL, conn))
+            {
+                cmd.ExecuteNonQuery();
+            }
         }
 
         public void insert_table(string strSQL, SQLiteParameter[] parameters)
         {
-            SQLiteCommand cmd = new SQLiteCommand(strSQL, conn);
-            // With null parameters the SQL runs with nothing bound.
-            if (parameters != null)
+            using (SQLiteCommand cmd = new SQLiteCommand(strSQL, conn))
             {
-                cmd.Parameters.AddRange(parameters);
+                // With null parameters the SQL runs with nothing bound.
+                if (parameters != null)
+                {
+                    cmd.Parameters.AddRange(parameters);
+                }
+                cmd.ExecuteNonQuery();
             }
-            cmd.ExecuteNonQuery();
-            cmd.Dispose();
         }
 
         public SQLiteDataReader select_table(string strSQL)
@@ -69,6 +70,11 @@ namespace SolviFen
             SQLiteCommandBuilder DBCmdBld = new SQLiteCommandBuilder(DBAdapter);
 
             return DBAdapter;
+        }
+
+        public void Dispose()
+        {
+            this.conn.Dispose();
         }
     }
 }
