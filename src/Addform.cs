@@ -21,12 +21,12 @@ namespace SolviFen
         {
             using (ItemDatabase db = new ItemDatabase())
             {
-                int gold = 0;
+                long gold = 0;
 
                 if (InputGold.Text.Length > 0)
                 {
                     // The entered value is scaled by 10000 before storing, so typing 3 stores 30000.
-                    gold = int.Parse(InputGold.Text) * 10000;
+                    gold = checked(long.Parse(InputGold.Text) * 10000);
                 }
                 // An empty name is rejected.
                 if (ITEMNAME.Text.Length > 0)
