@@ -50,9 +50,7 @@ namespace SolviFen
         public SQLiteDataReader select_table(string strSQL)
         {
 
-            SQLiteCommand cmd = null;
-
-            cmd = new SQLiteCommand(strSQL, conn);
+            SQLiteCommand cmd = new SQLiteCommand(strSQL, conn);
             SQLiteDataReader reader = cmd.ExecuteReader();
             // Only the command is disposed. The returned reader still uses the open connection,
             // and the caller must close it.
