@@ -41,7 +41,7 @@ namespace SolviFen
                     parameters.Add(new SQLiteParameter("@class", useClass));
                     parameters.Add(new SQLiteParameter("@gold", gold.ToString()));
 
-                    for (int i = 0; i < 11; i++)
+                    for (int i = 0; i < InputNames.Length; i++)
                     {
                         qry = qry + ",@element" + i + ",@count" + i;
                         parameters.Add(new SQLiteParameter("@element" + i, this.groupBox1.Controls[InputNames[i]].Text));
