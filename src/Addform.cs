@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using System.Web;
 
 namespace SolviFen
 {
